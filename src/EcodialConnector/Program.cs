@@ -197,27 +197,27 @@ namespace EcodialConnector
                     case Common.FunctionType.Ranges:
                         // The ProcessResultArray overload is picked at compile time from the array
                         // type the service method returns.
-                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerRanges(circuitBreakerResult: serializedCircuitBreakerResult), sw: sw);
+                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerRanges(strCircuitBreaker: serializedCircuitBreakerResult), sw: sw);
                         break;
                     case Common.FunctionType.Breakers:
-                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerBreakers(circuitBreakerResult: serializedCircuitBreakerResult), sw: sw);
+                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerBreakers(strCircuitBreaker: serializedCircuitBreakerResult), sw: sw);
                         break;
                     case Common.FunctionType.Ratings:
-                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerRatings(circuitBreakerResult: serializedCircuitBreakerResult), sw: sw);
+                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerRatings(strCircuitBreaker: serializedCircuitBreakerResult), sw: sw);
                         break;
                     case Common.FunctionType.Poles:
-                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerPoles(circuitBreakerResult: serializedCircuitBreakerResult), sw: sw);
+                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerPoles(strCircuitBreaker: serializedCircuitBreakerResult), sw: sw);
                         break;
                     case Common.FunctionType.Protections:
-                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerProtections(circuitBreakerResult: serializedCircuitBreakerResult), sw: sw);
+                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerProtections(strCircuitBreaker: serializedCircuitBreakerResult), sw: sw);
                         break;
                     case Common.FunctionType.ProtectionRatings:
-                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerProtectionRatings(circuitBreakerResult: serializedCircuitBreakerResult), sw: sw);
+                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerProtectionRatings(strCircuitBreaker: serializedCircuitBreakerResult), sw: sw);
                         break;
                     case Common.FunctionType.CircuitBreakerCurveSolution:
                         // Curve solutions bypass sw and are written as JSON to cbsolution.json by
                         // the other overload.
-                        ProcessResultArray(breakerCurveSolution: calculationService.JsonGetCircuitBreakerSolutions(circuitBreakerResult: serializedCircuitBreakerResult), outputPath: outputFolder);
+                        ProcessResultArray(breakerCurveSolution: calculationService.JsonGetCircuitBreakerSolutions(strCircuitBreaker: serializedCircuitBreakerResult), outputPath: outputFolder);
                         break;
                 }
 
@@ -286,24 +286,24 @@ namespace EcodialConnector
                     case Common.FunctionType.Ranges:
                         // Voltage must be an integer string, so "400" gives 400. A value such as
                         // "400V" throws FormatException, which the catch below records.
-                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerRangesCompatible(typeOf: equipmentResults.StandardTypeOf, netWorkResult: serializedNetworkResult, isForCircuitBreaker: true, cB: equipmentResults.CB, nominalVoltage: Int32.Parse(equipmentResults.Voltage)), sw: sw);
+                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerRangesCompatible(typeOf: equipmentResults.StandardTypeOf, eapJSONProject: serializedNetworkResult, compatible: true, switchgearName: equipmentResults.CB, voltage: Int32.Parse(equipmentResults.Voltage)), sw: sw);
                         break;
                     case Common.FunctionType.Breakers:
-                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerBreakersCompatible(typeOf:equipmentResults.StandardTypeOf, range: equipmentResults.Range, netWorkResult: serializedNetworkResult, isForCircuitBreaker: true, cB: equipmentResults.CB, nominalVoltage: Int32.Parse(equipmentResults.Voltage)), sw: sw);
+                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerBreakersCompatible(typeOf:equipmentResults.StandardTypeOf, range: equipmentResults.Range, eapJSONProject: serializedNetworkResult, compatible: true, switchgearName: equipmentResults.CB, voltage: Int32.Parse(equipmentResults.Voltage)), sw: sw);
                         break;
                     case Common.FunctionType.Ratings:
-                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerRatingsCompatible(typeOf: equipmentResults.StandardTypeOf, range: equipmentResults.Range, designation: equipmentResults.BreakerDesignation, netWorkResult: serializedNetworkResult, isForCircuitBreaker: true, cB: equipmentResults.CB, nominalVoltage: Int32.Parse(equipmentResults.Voltage)), sw: sw);
+                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerRatingsCompatible(typeOf: equipmentResults.StandardTypeOf, range: equipmentResults.Range, breakerDesignation: equipmentResults.BreakerDesignation, eapJSONProject: serializedNetworkResult, compatible: true, switchgearName: equipmentResults.CB, voltage: Int32.Parse(equipmentResults.Voltage)), sw: sw);
                         break;
                     case Common.FunctionType.Poles:
                         // Double.Parse uses the current culture, so "6.3" reads as 6.3 only where
                         // the decimal separator is a dot.
-                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerPolesCompatible(typeOf: equipmentResults.StandardTypeOf, range: equipmentResults.Range, designation: equipmentResults.BreakerDesignation, rating: Double.Parse(equipmentResults.Rating), netWorkResult: serializedNetworkResult, isForCircuitBreaker: true, cB: equipmentResults.CB, nominalVoltage: Int32.Parse(equipmentResults.Voltage)), sw: sw);
+                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerPolesCompatible(typeOf: equipmentResults.StandardTypeOf, range: equipmentResults.Range, breakerDesignation: equipmentResults.BreakerDesignation, rating: Double.Parse(equipmentResults.Rating), eapJSONProject: serializedNetworkResult, compatible: true, switchgearName: equipmentResults.CB, voltage: Int32.Parse(equipmentResults.Voltage)), sw: sw);
                         break;
                     case Common.FunctionType.Protections:
-                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerProtectionsCompatible(typeOf: equipmentResults.StandardTypeOf, range: equipmentResults.Range, designation: equipmentResults.BreakerDesignation, rating: Double.Parse(equipmentResults.Rating), pole: equipmentResults.Pole, netWorkResult: serializedNetworkResult, isForCircuitBreaker: true, cB: equipmentResults.CB, nominalVoltage: Int32.Parse(equipmentResults.Voltage)), sw: sw);
+                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerProtectionsCompatible(typeOf: equipmentResults.StandardTypeOf, range: equipmentResults.Range, breakerDesignation: equipmentResults.BreakerDesignation, rating: Double.Parse(equipmentResults.Rating), pole: equipmentResults.Pole, eapJSONProject: serializedNetworkResult, compatible: true, switchgearName: equipmentResults.CB, voltage: Int32.Parse(equipmentResults.Voltage)), sw: sw);
                         break;
                     case Common.FunctionType.ProtectionRatings:
-                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerProtectionRatingsCompatible(typeOf: equipmentResults.StandardTypeOf, range: equipmentResults.Range, designation: equipmentResults.BreakerDesignation, rating: Double.Parse(equipmentResults.Rating), pole: equipmentResults.Pole, ctcDesignation: equipmentResults.CtcDesignation, netWorkResult: serializedNetworkResult, isForCircuitBreaker: true, cB: equipmentResults.CB, nominalVoltage: Int32.Parse(equipmentResults.Voltage)), sw: sw);
+                        ProcessResultArray(results: calculationService.JsonGetCircuitBreakerProtectionRatingsCompatible(typeOf: equipmentResults.StandardTypeOf, range: equipmentResults.Range, breakerDesignation: equipmentResults.BreakerDesignation, rating: Double.Parse(equipmentResults.Rating), pole: equipmentResults.Pole, protection: equipmentResults.CtcDesignation, eapJSONProject: serializedNetworkResult, compatible: true, switchgearName: equipmentResults.CB, voltage: Int32.Parse(equipmentResults.Voltage)), sw: sw);
                         break;
                 }
                 // There is no CircuitBreakerCurveSolution case, because Main always sends that
