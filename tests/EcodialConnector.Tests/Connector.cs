@@ -1,6 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Runtime.Serialization.Json;
+using System.ServiceModel;
+using System.Text;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -10,13 +13,18 @@ namespace EcodialConnector.Tests
     /// <summary>
     /// Runs the built EcodialConnector.exe as a user does and reads the files it writes.
     /// </summary>
-    public class Connector
+    public class Connector : IDisposable
     {
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "connector-" + Guid.NewGuid().ToString("N"));
 
         public Connector()
         {
             Directory.CreateDirectory(Folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(Folder, true);
         }
 
         public string Input(string name, string text)
@@ -26,9 +34,23 @@ namespace EcodialConnector.Tests
             return path;
         }
 
+        public string Input<T>(string name, T value)
+        {
+            using (var stream = new MemoryStream())
+            {
+                new DataContractJsonSerializer(typeof(T)).WriteObject(stream, value);
+                return Input(name, Encoding.UTF8.GetString(stream.ToArray()));
+            }
+        }
+
         public string Output(string name)
         {
             return File.ReadAllText(Path.Combine(Folder, "out", name));
+        }
+
+        public string Lines(string name)
+        {
+            return string.Join("|", File.ReadAllLines(Path.Combine(Folder, "out", name)));
         }
 
         public void Run(int function, string input, string second, bool flag)
@@ -45,5 +67,26 @@ namespace EcodialConnector.Tests
                 Assert.Equal(0, process.ExitCode);
             }
         }
+    }
+}
+
+namespace EcodialConnector.Tests
+{
+    /// <summary>
+    /// Hosts the calculation service stand-in on port 48083 while a collection's tests run.
+    /// </summary>
+    public class ServiceFixture : IDisposable
+    {
+        private readonly ServiceHost host = CalculationServiceStub.Program.Open();
+
+        public void Dispose()
+        {
+            host.Close();
+        }
+    }
+
+    [CollectionDefinition("service")]
+    public class ServiceCollection : ICollectionFixture<ServiceFixture>
+    {
     }
 }

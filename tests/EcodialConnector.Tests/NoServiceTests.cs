@@ -7,12 +7,14 @@ namespace EcodialConnector.Tests
         [Fact]
         public void CalculateWithNothingListeningWritesTheConnectionError()
         {
-            var connector = new Connector();
-            connector.Run(0, connector.Input("net.json", "{}"), "x", false);
+            using (var connector = new Connector())
+            {
+                connector.Run(0, connector.Input("net.json", "{}"), "x", false);
 
-            Assert.Equal("", connector.Output("result.xml"));
-            Assert.StartsWith("Exception during calculation: ", connector.Output("defects.txt"));
-            Assert.DoesNotContain("EcodialWcfClient.config", connector.Output("defects.txt"));
+                Assert.Equal("", connector.Output("result.xml"));
+                Assert.StartsWith("Exception during calculation: ", connector.Output("defects.txt"));
+                Assert.DoesNotContain("EcodialWcfClient.config", connector.Output("defects.txt"));
+            }
         }
     }
 }
