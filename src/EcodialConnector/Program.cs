@@ -107,11 +107,11 @@ namespace EcodialConnector
 
             try
             {
-                string toCalculate = File.ReadAllText(jsonInputFilePath);
                 // result.xml and defects.txt are created, replacing any earlier files, before the
-                // service call, so both exist even when the call fails.
+                // input is read and the service called, so both exist even when either fails.
                 sw = CreateOutputFile(Common.FunctionType.ElectricalCalculation, outputFolder);
                 errorWriter = File.CreateText(outputFolder + "/defects.txt");
+                string toCalculate = File.ReadAllText(jsonInputFilePath);
                 // The whole file content is sent to the service as one JSON string.
                 EngineResult engineResult = GetCalculationService().JsonCalculate(toCalculate);
 
@@ -184,10 +184,9 @@ namespace EcodialConnector
             sw = CreateOutputFile(type, outputFolder);
             errorWriter = File.CreateText(outputFolder + "/errors.txt");
 
-            var calculationService = GetCalculationService();
-
             try
             {
+                var calculationService = GetCalculationService();
                 // The same serialized circuit-breaker result string goes to whichever service
                 // query the type selects.
                 string serializedCircuitBreakerResult = File.ReadAllText(cbJson);
@@ -273,10 +272,9 @@ namespace EcodialConnector
             sw = CreateOutputFile(type, outputFolder);
             errorWriter = File.CreateText(outputFolder + "/errors.txt");
 
-            var calculationService = GetCalculationService();
-
             try
             {
+                var calculationService = GetCalculationService();
 
                 // Each case passes one more field than the one before: Ranges needs type, CB and
                 // voltage, Breakers adds Range, Ratings adds designation, Poles adds rating,
@@ -464,9 +462,10 @@ namespace EcodialConnector
 
             // The binding from the config is replaced too, so only these settings apply.
             System.ServiceModel.BasicHttpBinding tempBinding = new System.ServiceModel.BasicHttpBinding();
-            // 2147483647 is Int32.MaxValue. It lifts the default 65536-byte message limit so large
-            // network results are not rejected.
+            // 2147483647 is Int32.MaxValue. It lifts the default 65536-byte message and buffer
+            // limits, which a buffered binding needs equal, so large network results are not rejected.
             tempBinding.MaxReceivedMessageSize = 2147483647;
+            tempBinding.MaxBufferSize = 2147483647;
             tempBinding.MaxBufferPoolSize = 2147483647;
             // Allows up to ten minutes for a reply, since whole-network calculations can run long.
             tempBinding.ReceiveTimeout = new TimeSpan(0, 10, 0);

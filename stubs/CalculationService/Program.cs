@@ -20,7 +20,7 @@ namespace CalculationServiceStub
         public static ServiceHost Open()
         {
             var host = new ServiceHost(typeof(CalculationService), new Uri(Address));
-            host.AddServiceEndpoint(typeof(ICalculationService), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, "");
+            host.AddServiceEndpoint(typeof(ICalculationService), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, MaxBufferSize = int.MaxValue }, "");
             host.Open();
             return host;
         }

@@ -93,6 +93,15 @@ namespace EcodialConnector.Tests
         }
 
         [Fact]
+        public void AMissingProjectFileIsRecordedAsACalculationException()
+        {
+            connector.Run(0, connector.Folder + "/missing.json", "x", false);
+
+            Assert.Equal("", connector.Output("result.xml"));
+            Assert.StartsWith("Exception during calculation: ", connector.Output("defects.txt"));
+        }
+
+        [Fact]
         public void AVoltageWithAUnitIsRecordedAsASelectionError()
         {
             connector.Run(1, Network(), Equipment("400V"), true);
