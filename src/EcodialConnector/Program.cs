@@ -255,7 +255,7 @@ namespace EcodialConnector
             string serializedEquipmentResult = File.ReadAllText(solutionjson);
             // Serves only as a shape for Json.NET: JSON properties with matching names fill these
             // eight string fields.
-            var anonymousNamespaceType = new
+            var equipmentResultShape = new
             {
                 CB = "",
                 StandardTypeOf = "",
@@ -266,7 +266,7 @@ namespace EcodialConnector
                 Pole = "",
                 CtcDesignation = ""
             };
-            var equipmentResults = Newtonsoft.Json.JsonConvert.DeserializeAnonymousType(serializedEquipmentResult, anonymousNamespaceType);
+            var equipmentResults = Newtonsoft.Json.JsonConvert.DeserializeAnonymousType(serializedEquipmentResult, equipmentResultShape);
 
 
             sw = CreateOutputFile(type, outputFolder);
