@@ -462,11 +462,11 @@ namespace EcodialConnector
 
             // The binding from the config is replaced too, so only these settings apply.
             System.ServiceModel.BasicHttpBinding tempBinding = new System.ServiceModel.BasicHttpBinding();
-            // 2147483647 is Int32.MaxValue. It lifts the default 65536-byte message and buffer
-            // limits, which a buffered binding needs equal, so large network results are not rejected.
-            tempBinding.MaxReceivedMessageSize = 2147483647;
-            tempBinding.MaxBufferSize = 2147483647;
-            tempBinding.MaxBufferPoolSize = 2147483647;
+            // Int32.MaxValue lifts the default 65536-byte message and buffer limits, which a
+            // buffered binding needs equal, so large network results are not rejected.
+            tempBinding.MaxReceivedMessageSize = int.MaxValue;
+            tempBinding.MaxBufferSize = int.MaxValue;
+            tempBinding.MaxBufferPoolSize = int.MaxValue;
             // Allows up to ten minutes for a reply, since whole-network calculations can run long.
             tempBinding.ReceiveTimeout = new TimeSpan(0, 10, 0);
             proxy.Endpoint.Binding = tempBinding;
